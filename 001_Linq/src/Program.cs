@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.Data.Common;
 using System.Linq;
 
 namespace Linq
@@ -7,7 +9,10 @@ namespace Linq
     {
         static void Main(string[] args)
         {
-            LinqSQLDataContext context = new LinqSQLDataContext("Data Source=.\\SQLEXPRESS;AttachDbFilename='C:\\Users\\devuser\\Documents\\Visual Studio 2008\\Projects\\Linq\\Linq\\LinqDB.mdf';Integrated Security=True;User Instance=True");
+            ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["LinqDB"];
+            DbConnection connection = DbProviderFactories.GetFactory(settings.ProviderName).CreateConnection();
+            connection.ConnectionString = settings.ConnectionString;
+            LinqSQLDataContext context = new LinqSQLDataContext(connection);
             // Deferred query: nothing reaches the database until the foreach enumerates it, and
             // the name match runs in SQL.
             var veterinarios = from v in context.Veterinarios
