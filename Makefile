@@ -1,5 +1,6 @@
 L = 001_Linq/src
-all: $(L)/bin/Linq.exe $(L)/bin/Linq.exe.config $(L)/bin/LinqDB.db
+W = 002_WebSite/src
+all: $(L)/bin/Linq.exe $(L)/bin/Linq.exe.config $(L)/bin/LinqDB.db $(W)/bin/WebSite.dll
 $(L)/bin/Linq.exe: $(L)/*.cs
 	mkdir -p $(L)/bin
 	mcs -out:$@ -r:System.Configuration -r:System.Data -r:System.Data.Linq $^
@@ -7,8 +8,13 @@ $(L)/bin/Linq.exe.config: $(L)/App.config
 	cp $< $@
 $(L)/bin/LinqDB.db: $(L)/LinqDB.sql
 	rm -f $@; sqlite3 $@ < $<
+$(W)/bin/WebSite.dll: $(W)/*.cs
+	mkdir -p $(W)/bin
+	mcs -t:library -out:$@ -r:System.Web $^
+web: all
+	nginx -p 002_WebSite/ -c nginx.conf & fastcgi-mono-server4 /applications=/:$(W) /socket=tcp:127.0.0.1:9000
 linq: all
 	mono $(L)/bin/Linq.exe
 test: all
 	bash test.sh
-.PHONY: all linq test
+.PHONY: all linq test web

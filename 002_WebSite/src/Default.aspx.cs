@@ -33,7 +33,11 @@ namespace WebSite
 
 
 
-        private int contador = 0;
+        private int contador
+        {
+            get { return (int?)ViewState["contador"] ?? 0; }
+            set { ViewState["contador"] = value; }
+        }
 
         protected void Button1_Click(object sender, EventArgs e)
         {
