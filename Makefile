@@ -1,5 +1,5 @@
-L = 001_Linq/src
-W = 002_WebSite/src
+L = Linq/src
+W = WebSite/src
 all: $(L)/bin/Linq.exe $(L)/bin/Linq.exe.config $(L)/bin/LinqDB.db $(W)/bin/WebSite.dll
 $(L)/bin/Linq.exe: $(L)/*.cs
 	mkdir -p $(L)/bin
@@ -12,7 +12,7 @@ $(W)/bin/WebSite.dll: $(W)/*.cs
 	mkdir -p $(W)/bin
 	mcs -t:library -out:$@ -r:System.Web $^
 web: all
-	nginx -p 002_WebSite/ -c nginx.conf & fastcgi-mono-server4 /applications=/:$(W) /socket=tcp:127.0.0.1:9000
+	nginx -p WebSite/ -c nginx.conf & fastcgi-mono-server4 /applications=/:$(W) /socket=tcp:127.0.0.1:9000
 linq: all
 	mono $(L)/bin/Linq.exe
 test: all

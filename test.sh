@@ -2,12 +2,12 @@
 # Runs each program's job and checks what it shows.
 pass=0 fail=0
 check() { if [[ "$2" == $3 ]]; then pass=$((pass + 1)); else fail=$((fail + 1)); echo "FAIL: $1"; fi; }
-check "Linq lists each Lucas with his pets" "$(mono 001_Linq/src/bin/Linq.exe)" "Lucas/40
+check "Linq lists each Lucas with his pets" "$(mono Linq/src/bin/Linq.exe)" "Lucas/40
 --Rex/Labrador
 --Mimi/Siames
 Lucas/28"
-nginx -p 002_WebSite/ -c nginx.conf 2>/dev/null & web=$!
-LANG=C fastcgi-mono-server4 /applications=/:002_WebSite/src /socket=tcp:127.0.0.1:9000 & fcgi=$!
+nginx -p WebSite/ -c nginx.conf 2>/dev/null & web=$!
+LANG=C fastcgi-mono-server4 /applications=/:WebSite/src /socket=tcp:127.0.0.1:9000 & fcgi=$!
 trap 'kill $web $fcgi' EXIT
 url=http://127.0.0.1:8080/Default.aspx
 for i in $(seq 60); do page=$(curl -sf $url) && break; sleep 1; done
